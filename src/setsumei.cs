@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public partial class setsumei : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+	/// <summary>
+	/// Clicking this object reveals the instruction panel.
+	/// </summary>
+	void OnMouseDown(){
+		setsu.gameObject.SetActive(true);
+	}
+}

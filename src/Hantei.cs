@@ -2,6 +2,13 @@ using UnityEngine;
 
 public partial class Hantei : MonoBehaviour {
 
+	public GameObject prefab;
+	public GameObject axe;
+	Vector3 zahyo;
+	GameObject cube;
+	GameObject cube2;
+	float height;
+
 	// Use this for initialization
 	void Start () {
 	

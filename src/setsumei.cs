@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class setsumei : MonoBehaviour {
 
+	public GameObject setsu;
+
 	// Use this for initialization
 	void Start () {
 	

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Hantei : MonoBehaviour {
+public class Hantei : MonoBehaviour {
 
 	public GameObject prefab;
 	public GameObject axe;

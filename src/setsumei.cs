@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class setsumei : MonoBehaviour {
+public class setsumei : MonoBehaviour {
 
 	public GameObject setsu;
 

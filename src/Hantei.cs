@@ -26,7 +26,7 @@ public class Hantei : MonoBehaviour {
 		// The search is by the clone's name, so only one log is expected at a time.
 		cube=GameObject.Find("Cube1(Clone)");
 		
-		if(!(cube==null)) {
+		if(cube!=null) {
 			cube2=cube.transform.FindChild("Cube").gameObject;
 			height=cube.transform.position.y;
 			
